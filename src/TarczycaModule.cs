@@ -11,7 +11,7 @@ namespace Lormebex.Tarczyca
 		{
 			public TarczycaModule()
 			{
-				control = (IAbstractControl) new TarczycaControl();
+				control = new TarczycaControl();
 				data = new TarczycaDataModule();
 				data.Initialize();
 			}
